@@ -1,4 +1,16 @@
 using System.Reflection;
+using System.Runtime.CompilerServices;
+
+[assembly: AssemblyProduct("Tray_Mac")]
+[assembly: AssemblyCompany("AlveNix")]
+[assembly: AssemblyCopyright("AlveNix &#x00A9; 2008")]
+[assembly: AssemblyVersion("4.4.2192.2192")]
+[assembly: AssemblyFileVersion("4.4.2192.2192")]
+[assembly: AssemblyTitle("AlveNix Tray_Mac")]
+[assembly: InternalsVisibleTo("UnitTests")]
+[assembly: InternalsVisibleTo("UnitTests.Mono")]
+[assembly: InternalsVisibleTo("UnitTests.Windows")]
+[assembly: InternalsVisibleTo("AlveNix")]
 
 namespace System
 {
